@@ -1,0 +1,15 @@
+using System;
+
+namespace WebApplication
+{
+
+    public partial class SiteMaster : System.Web.UI.MasterPage
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+
+    }
+
+}
