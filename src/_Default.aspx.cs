@@ -14,7 +14,7 @@ namespace WebApplication
 
         protected void Page_Load(object sender, EventArgs e)
         {
-            string q = Request.QueryString["vOrgID"];
+            vOrgID.Value = Request.QueryString["vOrgID"];
         }
 
         protected void StiWebViewer1_GetReport(object sender, StiReportDataEventArgs e)
