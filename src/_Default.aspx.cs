@@ -20,8 +20,7 @@ namespace WebApplication
         protected void StiWebViewer1_GetReport(object sender, StiReportDataEventArgs e)
         {
             StiReport report = StiReport.CreateNewDashboard();
-            var lokale = Server.MapPath("Reports/RIDER_Calrenex_Dashboard.mrt");
-            report.Load(lokale);
+            report.Load(Server.MapPath("Reports/RIDER_Calrenex_Dashboard.mrt"));
             report.Dictionary.Variables["vID"].ValueObject = vOrgID.Value;
             e.Report = report;
         }
